@@ -101,6 +101,223 @@ namespace VoiceSynth.Licence {
         }
     }
 
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetDateTimeRequest {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="GetDateTime", Namespace="http://licensing.example/", Order=0)]
+        public GetDateTimeRequestBody Body;
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://licensing.example/")]
+    public class GetDateTimeRequestBody {
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetDateTimeResponse {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="GetDateTimeResponse", Namespace="http://licensing.example/", Order=0)]
+        public GetDateTimeResponseBody Body;
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://licensing.example/")]
+    public class GetDateTimeResponseBody {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetDateTimeResult;
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetInstallationIDRequest {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="GetInstallationID", Namespace="http://licensing.example/", Order=0)]
+        public GetInstallationIDRequestBody Body;
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://licensing.example/")]
+    public class GetInstallationIDRequestBody {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string InstallationID;
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetInstallationIDResponse {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="GetInstallationIDResponse", Namespace="http://licensing.example/", Order=0)]
+        public GetInstallationIDResponseBody Body;
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://licensing.example/")]
+    public class GetInstallationIDResponseBody {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetInstallationIDResult;
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CheckApplicationRequest {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="CheckApplication", Namespace="http://licensing.example/", Order=0)]
+        public CheckApplicationRequestBody Body;
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CheckApplicationResponse {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="CheckApplicationResponse", Namespace="http://licensing.example/", Order=0)]
+        public CheckApplicationResponseBody Body;
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://licensing.example/")]
+    public class CheckApplicationResponseBody {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string CheckApplicationResult;
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class PurchaseLicenceRequest {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="PurchaseLicence", Namespace="http://licensing.example/", Order=0)]
+        public PurchaseLicenceRequestBody Body;
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class PurchaseLicenceResponse {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="PurchaseLicenceResponse", Namespace="http://licensing.example/", Order=0)]
+        public PurchaseLicenceResponseBody Body;
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://licensing.example/")]
+    public class PurchaseLicenceResponseBody {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string PurchaseLicenceResult;
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class PathFailRequest {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="PathFail", Namespace="http://licensing.example/", Order=0)]
+        public PathFailRequestBody Body;
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://licensing.example/")]
+    public class PathFailRequestBody {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string Licence;
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class PathFailResponse {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="PathFailResponse", Namespace="http://licensing.example/", Order=0)]
+        public PathFailResponseBody Body;
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://licensing.example/")]
+    public class PathFailResponseBody {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string PathFailResult;
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class UpdateLicenceRequest {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateLicence", Namespace="http://licensing.example/", Order=0)]
+        public UpdateLicenceRequestBody Body;
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://licensing.example/")]
+    public class UpdateLicenceRequestBody {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string Licence;
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class UpdateLicenceResponse {
+        
+        [global::System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateLicenceResponse", Namespace="http://licensing.example/", Order=0)]
+        public UpdateLicenceResponseBody Body;
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://licensing.example/")]
+    public class UpdateLicenceResponseBody {
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string UpdateLicenceResult;
+    }
+
     /// <summary>
     /// ConfigurationName is the contract name the endpoint entry in the application configuration
     /// must use. The parameterless client constructor looks up its endpoint by that name.
